@@ -39,4 +39,35 @@ namespace Microsoft.Office.Tools.Ribbon
         Custom,
         Office
     }
+
+    [TypeIdentifier("E7BFE8E2-64C8-468F-8C69-6DF607A67FE5", "Microsoft.Office.Tools.Ribbon.RibbonUIEventArgs")]
+    public interface RibbonUIEventArgs
+    {
+    }
+
+    [TypeIdentifier("E7BFE8E2-64C8-468F-8C69-6DF607A67FE5", "Microsoft.Office.Tools.Ribbon.IRibbonExtension")]
+    public interface IRibbonExtension
+    {
+    }
+
+    [TypeIdentifier("E7BFE8E2-64C8-468F-8C69-6DF607A67FE5", "Microsoft.Office.Tools.Ribbon.RibbonComponent")]
+    public interface RibbonComponent : System.ComponentModel.IComponent
+    {
+    }
+
+    [TypeIdentifier("E7BFE8E2-64C8-468F-8C69-6DF607A67FE5", "Microsoft.Office.Tools.Ribbon.RibbonControl")]
+    public interface RibbonControl : RibbonComponent
+    {
+    }
+
+    [TypeIdentifier("E7BFE8E2-64C8-468F-8C69-6DF607A67FE5", "Microsoft.Office.Tools.Ribbon.RibbonButton")]
+    public interface RibbonButton : RibbonControl
+    {
+    }
+
+    [TypeIdentifier("E7BFE8E2-64C8-468F-8C69-6DF607A67FE5", "Microsoft.Office.Tools.Ribbon.RibbonControlId")]
+    public interface RibbonControlId
+    {
+        RibbonControlIdType ControlIdType { get; set; }
+    }
 }
