@@ -1,9 +1,5 @@
-using System;
 using System.Runtime.InteropServices;
-using System.Windows.Forms;
 using Microsoft.Office.Core;
-using Microsoft.Office.Tools.Ribbon;
-using System.IO.Compression;
 
 namespace Microsoft.Office.Tools.Ribbon
 {
