@@ -1,8 +1,5 @@
 namespace Microsoft.Office.Tools.Ribbon
 {
-    using System.Collections.Generic;
-    using System.ComponentModel;
-    
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("5d8ffee9-0105-497d-af15-6dcc5cc78310")]
     [System.Runtime.InteropServices.TypeIdentifierAttribute()]
